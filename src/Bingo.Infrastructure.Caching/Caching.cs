@@ -1,0 +1,3 @@
+namespace Bingo.Infrastructure.Caching
+{
+}
